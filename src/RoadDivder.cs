@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class RoadDivder: MonoBehaviour
+{
+    void Start()
+    {
+		
+    }
+
+    void Update()
+    {
+    }
+}
