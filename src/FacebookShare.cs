@@ -11,6 +11,8 @@ public class FacebookShare : MonoBehaviour {
 	
 	void makeAPost()
 	{
+		if(jfacebook)
+			jfacebook.Post();
 	}
 	
 	// Update is called once per frame

@@ -1,0 +1,3 @@
+public class OnTheRunDataLoader {
+	public static readonly OnTheRunDataLoader Instance = new OnTheRunDataLoader();
+}

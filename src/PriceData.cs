@@ -1,0 +1,6 @@
+public class PriceData {
+	/// <summary>
+	/// FirstCurrency is coins, SecondCurrency gems.
+	/// </summary>
+	public enum CurrencyType { FirstCurrency, SecondCurrency }
+}

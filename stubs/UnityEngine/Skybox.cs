@@ -1,0 +1,5 @@
+// Stand-in for Unity's engine (UnityEngine.Skybox).
+namespace UnityEngine {
+	public class Skybox : Component {
+	}
+}

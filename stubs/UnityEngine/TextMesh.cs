@@ -1,0 +1,6 @@
+// Stand-in for Unity's engine (UnityEngine.TextMesh).
+namespace UnityEngine {
+	public class TextMesh : Component {
+		public string text;
+	}
+}
