@@ -33,13 +33,13 @@ public class GplusHideAndShow : MonoBehaviour {
 		{
 			if(Input.GetMouseButtonDown(0))
 			{
-				// The first click only creates the button; later clicks toggle visibility. A
-				// missing JGplusCaller goes to HideAndShow.
+				// The first click only creates the button; later clicks toggle visibility. With
+				// no JGplusCaller there is no button to create or toggle.
 				if(jGplusCaller && !jGplusCaller.IsCreated())
 				{
 					jGplusCaller.CreateGPlusButton(13,13);
 				}
-				else
+				else if(jGplusCaller)
 				{
 					HideAndShow();
 				}

@@ -401,7 +401,7 @@ public class SeasMissionManager : MonoBehaviour {
 	void ChooseRandomString(){
 		// The integer Random.Range excludes its upper bound. For example, Random.Range(20, 55)
 		// yields 20 to 54 and Random.Range(2000, 15000) yields 2000 to 14999.
-		switch (Random.Range (0, 6)) {
+		switch (Random.Range (0, 7)) {
 			case 0:
 				missionType = "Distance";
 				missionValue = Random.Range (2000, 15000);

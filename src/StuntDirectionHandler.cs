@@ -8,13 +8,13 @@ public class StuntDirectionHandler : MonoBehaviour {
 	}
 	
 	void  SetDirection (){
-		// Exact float comparison: a root y angle that is not exactly 0 or 180 leaves the scale
-		// unchanged.
-		if(transform.root.transform.localEulerAngles.y == 0)
+		// The root y angle is rounded to a whole degree, so that one rebuilt from a rotation a
+		// little off 0 or 180 (359.9999, 179.9999) still matches.
+		if(Mathf.RoundToInt(transform.root.transform.localEulerAngles.y) % 360 == 0)
 		{
 			transform.localScale = new Vector3(transform.localScale.x,transform.localScale.y,15.1f);
 		}
-		if(transform.root.transform.localEulerAngles.y == 180)
+		if(Mathf.RoundToInt(transform.root.transform.localEulerAngles.y) == 180)
 		{
 			transform.localScale = new Vector3(transform.localScale.x,transform.localScale.y,-15.1f);
 		}

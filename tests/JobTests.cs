@@ -344,6 +344,13 @@ public class JobTests {
 		string[] outputs = { Run("click GPlus"), Run("click GPlus"), Run("click GPlus"), Run("click GPlus") };
 		Assert.Equal(new[] { "created hidden at (13, 13)", "shown", "hidden", "shown" }, outputs.Select(output => Regex.Match(output, "G\\+: button (.*)").Groups[1].Value.Trim()));
 		Assert.All(outputs, output => Assert.Contains("view G+ Sign Page\nAnalytics: key SCREEN=MAIN\nAnalytics: event Page / Click On G+ Button / Good Job", output.Replace("\r", "")));
+		// A scene with the G+ button and no caller: clicks do nothing, and throw nothing.
+		Host.LoadScene(() => {
+			new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+			new GameObject("GPlus").AddComponent<GUITexture>().pixelInset = new Rect(0, 0, 48, 48);
+			Obj("GPlus").AddComponent<GplusHideAndShow>();
+		});
+		Assert.DoesNotContain("Exception", Run("click GPlus", "click GPlus"));
 	}
 
 	[Fact]
