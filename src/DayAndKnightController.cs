@@ -5,14 +5,14 @@ public class DayAndKnightController : MonoBehaviour {
 	public GameObject nightSet;
 	private DirectionLightController directionLightCont;
 	private Light directionLight;
-	private float defaultintenSityVal;
+	private float defaultIntensityVal;
 	void Awake () {
 		directionLightCont = FindObjectOfType<DirectionLightController>();
 		// Expects a DirectionLightController in the scene carrying a Light; otherwise this throws.
 		directionLight = (directionLightCont.transform).gameObject.GetComponent<Light>();
 		// Captured before EnableEnvironment so day mode can restore the original intensity after
 		// night sets it to zero.
-		defaultintenSityVal  = directionLight.intensity;
+		defaultIntensityVal  = directionLight.intensity;
 		EnableEnvironment();
 	}
 	
@@ -31,7 +31,7 @@ public class DayAndKnightController : MonoBehaviour {
 		else{
 			if(directionLight)
 			{
-				directionLight.intensity = defaultintenSityVal;
+				directionLight.intensity = defaultIntensityVal;
 			}
 			DaySet.SetActive(true);
 			nightSet.SetActive(false);

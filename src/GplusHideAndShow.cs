@@ -6,7 +6,7 @@ public class GplusHideAndShow : MonoBehaviour {
 	/// <summary>
 	/// Tracks whether the buttons are currently shown; the first toggle after creation shows them.
 	/// </summary>
-	private bool isFlag =false;
+	private bool isShown =false;
 	// Use this for initialization
 	void Start () {
 		if(FindObjectOfType<JGplusCaller>())
@@ -17,14 +17,14 @@ public class GplusHideAndShow : MonoBehaviour {
 	}
 	void HideAndShow()
 	{
-		if(isFlag)
+		if(isShown)
 		{
 			jGplusCaller.HideButtons();
-			isFlag=false;
+			isShown=false;
 		}else
 		{
 			jGplusCaller.ShoweButtons();
-			isFlag=true;
+			isShown=true;
 		}
 	}
 	// Update is called once per frame

@@ -202,7 +202,7 @@ public class SeasMissionManager : MonoBehaviour {
 			break;
 			default:
 			// A random mission never assigns typeMode, so it keeps whatever value was set before.
-			ChooseRandomString ();
+			ChooseRandomMission ();
 			break;
 		}
 		// Scenery, player mode and environments are refreshed only after every mission field has
@@ -374,7 +374,7 @@ public class SeasMissionManager : MonoBehaviour {
 				typeMode = false;
 				break;
 			default:
-				ChooseRandomString ();
+				ChooseRandomMission ();
 				break;
 		}
 		// This is the only place that clears the done flag.
@@ -398,7 +398,7 @@ public class SeasMissionManager : MonoBehaviour {
 	
 	
 	
-	void ChooseRandomString(){
+	void ChooseRandomMission(){
 		// The integer Random.Range excludes its upper bound. For example, Random.Range(20, 55)
 		// yields 20 to 54 and Random.Range(2000, 15000) yields 2000 to 14999.
 		switch (Random.Range (0, 7)) {

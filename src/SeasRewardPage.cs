@@ -19,7 +19,7 @@ public class SeasRewardPage : MonoBehaviour {
 	/// Fills the end-of-run panel, then resets the per-run counters. The counters must be reset
 	/// only after the text is built, or the panel would show zero diamonds.
 	/// </summary>
-	public void SetTexts(int coins, int distancess){
+	public void SetTexts(int coins, int distance){
 		if(uiRoot == null) uiRoot = Manager<UIRoot>.Get();
 		uiSharedData = uiRoot.GetComponent<UISharedData>();
 		// The saved total plus this run's coins. If the sum is zero or less, only the run's coins

@@ -5,15 +5,15 @@ public class SignInGoogle : MonoBehaviour {
 
 	public Texture2D signIn;
 	public Texture2D signOut;
-	private JGameServices jgameSerives;
+	private JGameServices jgameServices;
 	private JGoogleAnalytics jGoogleAnalytics;
 
 	void Start(){
 		if(FindObjectOfType<JGameServices>())
 		{
-			jgameSerives = FindObjectOfType<JGameServices>();
+			jgameServices = FindObjectOfType<JGameServices>();
 			// Shows the sign-out image at start when a session already exists.
-			if(jgameSerives.isAlreadyConnected())
+			if(jgameServices.isAlreadyConnected())
 		    {
 				GetComponent<GUITexture>().texture = signOut;
 			}
@@ -39,16 +39,16 @@ public class SignInGoogle : MonoBehaviour {
 	}
 	void MakeSignOut(){
 		
-		if (!jgameSerives) {
-						jgameSerives = FindObjectOfType<JGameServices> ();
+		if (!jgameServices) {
+						jgameServices = FindObjectOfType<JGameServices> ();
 				}
-		jgameSerives.SignOut ();
+		jgameServices.SignOut ();
 	}
 	void MakeSignIn(){
-		if (!jgameSerives) {
-			jgameSerives = FindObjectOfType<JGameServices> ();
+		if (!jgameServices) {
+			jgameServices = FindObjectOfType<JGameServices> ();
 		}
-		jgameSerives.SignIn ();
+		jgameServices.SignIn ();
 
 	}
 
