@@ -9,7 +9,7 @@ public class DayAndKnightController : MonoBehaviour {
 	void Awake () {
 		directionLightCont = FindObjectOfType<DirectionLightController>();
 		// Expects a DirectionLightController in the scene carrying a Light; otherwise this throws.
-		directionLight = (directionLightCont.transform).gameObject.GetComponent<Light>();
+		directionLight = directionLightCont.transform.gameObject.GetComponent<Light>();
 		// Captured before EnableEnvironment so day mode can restore the original intensity after
 		// night sets it to zero.
 		defaultIntensityVal  = directionLight.intensity;

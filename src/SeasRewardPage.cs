@@ -24,7 +24,7 @@ public class SeasRewardPage : MonoBehaviour {
 		uiSharedData = uiRoot.GetComponent<UISharedData>();
 		// The saved total plus this run's coins. If the sum is zero or less, only the run's coins
 		// are shown. For example, saved -50 and run 20 gives -30, so 20 is displayed.
-		int totalCoin = (int)PlayerPersistentData.Instance.Coins + coins;
+		int totalCoin = PlayerPersistentData.Instance.Coins + coins;
 		if(totalCoin <= 0) totalCoin = coins;
 		// Four lines in order: distance, diamonds, run coins, total coins.
 		detailInt.text = string.Empty + uiRoot.FormatTextNumber(uiSharedData.InterfaceDistance)+"\n"+PlayerPrefs.GetInt("DiamondsCollected")+"\n"+coins.ToString()+"\n"+totalCoin+string.Empty;

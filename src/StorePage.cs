@@ -55,7 +55,6 @@ public class StorePage : MonoBehaviour {
 	void Signal_OnBuyRelease(UIButton button)
 	{
 		Debug.Log("Buy Button Clikc "+button.name);
-		string buttonName = button.name;
 		if(typeofStore == "Fuel"){
 			PurchaseFuelItem(button.name);
 		}
